@@ -1,9 +1,7 @@
 using System;
-using RaldeRio.cad.stairs2d.classes;
 using System.Drawing;
 
 using System.Windows.Forms;
-using RaldeRio.cad.stairs2d.model; 
 
 namespace RaldeRio.cad.stairs2d
 {

@@ -1,9 +1,6 @@
 using System;
-using RaldeRio.cad.stairs2d.classes;
 using System.Drawing;
 using System.Windows.Forms;
-using RaldeRio.cad.stairs2d.model;
-using RaldeRio.cad.stairs2d.csutils;
 
 namespace RaldeRio.cad.stairs2d
 {
