@@ -1,0 +1,95 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
+using Xunit;
+
+namespace RaldeRio.cad.stairs2d.Tests
+{
+	public class OknoGlowneTests : TestOkna
+	{
+		[Fact]
+		public void StartPokazujeDomyslneWartosciITabeleRozwiazan()
+		{
+			fmKalkulatorSchodow okno = NoweOkno();
+
+			string[] pola = {"numWysKondyg", "numWysStopnia_MIN", "numWysStopnia_MAX", "numSzerStopnia_MIN", "numSzerStopnia_MAX", "numRegula2hs_MIN", "numRegula2hs_MAX"};
+			Assert.Equal(new[] {350m, 15m, 17.5m, 25m, 30m, 60m, 65m}, pola.Select(p => Kontrolka<NumericUpDown>(okno, p).Value));
+			Assert.Equal(new[] {"20", "21", "22", "23"}, Kolumna(okno, 0));
+			Assert.Equal(new[] {"17,50", "16,67", "15,91", "15,22"}, Kolumna(okno, 1));
+			Assert.Equal(new[] {"25,0 - 30,0", "26,7 - 30,0", "28,2 - 30,0", "29,6 - 30,0"}, Kolumna(okno, 2));
+			Assert.Equal("4", Kontrolka<Label>(okno, "lblLiczbaRozwiazan").Text);
+		}
+
+		[Fact]
+		public void EdycjaPolaPoPierwszejAktywacjiPrzebudowujeTabele()
+		{
+			fmKalkulatorSchodow okno = NoweOkno();
+			Aktywuj(okno);
+
+			Kontrolka<NumericUpDown>(okno, "numWysKondyg").Value = 300;
+
+			Assert.Equal(new[] {"18", "19", "20"}, Kolumna(okno, 0));
+			// 20 risers of 15 cm leave a tread range of 30-35 that touches the 30 cm limit.
+			Assert.Equal("30,0 - 30,0", Kolumna(okno, 2)[2]);
+			Assert.Equal("3", Kontrolka<Label>(okno, "lblLiczbaRozwiazan").Text);
+		}
+
+		[Fact]
+		public void BrakPasujacejLiczbyStopniDajePustaTabeleIZero()
+		{
+			fmKalkulatorSchodow okno = NoweOkno();
+			Aktywuj(okno);
+
+			Kontrolka<NumericUpDown>(okno, "numWysKondyg").Value = 10;
+
+			Assert.Empty(Kolumna(okno, 0));
+			Assert.Equal("0", Kontrolka<Label>(okno, "lblLiczbaRozwiazan").Text);
+		}
+
+		[Fact]
+		public void KlikniecieNaglowkaKolumnyOdwracaKolejnosc()
+		{
+			fmKalkulatorSchodow okno = NoweOkno();
+			ListView tabela = Kontrolka<ListView>(okno, "lvTabelaWynikow");
+
+			Wywolaj(tabela, typeof(ListView), "OnColumnClick", new ColumnClickEventArgs(1));
+			Assert.Equal(new[] {"20", "21", "22", "23"}, Kolumna(okno, 0));
+			Wywolaj(tabela, typeof(ListView), "OnColumnClick", new ColumnClickEventArgs(1));
+			Assert.Equal(new[] {"23", "22", "21", "20"}, Kolumna(okno, 0));
+		}
+
+		[Fact]
+		public void ZamknijZapisujeUstawieniaKtoreOdczytujeNastepneOkno()
+		{
+			fmKalkulatorSchodow okno = NoweOkno();
+			Kontrolka<NumericUpDown>(okno, "numWysKondyg").Value = 300;
+
+			Kontrolka<Button>(okno, "btnZamknij").PerformClick();
+
+			Assert.True(okno.IsDisposed);
+			fmKalkulatorSchodow nastepne = NoweOkno();
+			Assert.Equal(300m, Kontrolka<NumericUpDown>(nastepne, "numWysKondyg").Value);
+			Assert.Equal(new[] {"18", "19", "20"}, Kolumna(nastepne, 0));
+		}
+
+		[Fact]
+		public void PlikZTypemOdrzuconymPrzezBinderZostawiaDomyslne()
+		{
+			ZapiszUstawienia(new ObcyKalkulator {WysKondygnacji = 300});
+
+			Assert.Equal(350m, Kontrolka<NumericUpDown>(NoweOkno(), "numWysKondyg").Value);
+		}
+
+		/// <summary>
+		/// Castable to KalkulatorSchodow, but from an assembly the settings binder refuses.
+		/// </summary>
+		[Serializable]
+		public class ObcyKalkulator : KalkulatorSchodow
+		{
+			public ObcyKalkulator() {}
+			protected ObcyKalkulator(SerializationInfo info, StreamingContext context) : base(info, context) {}
+		}
+	}
+}
