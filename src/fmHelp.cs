@@ -116,9 +116,9 @@ namespace RaldeRio.cad.stairs2d
 				// Starts at index 1 because the help text begins with a newline.
 				rtxHelpText.Select(1, 11); 
 				rtxHelpText.SelectionFont = new Font("Arial", 12);
-				// Find selects the first match, which is the title line and not the later
-				// sentence.
-				rtxHelpText.Find("Kalkulator schodów");
+				// Find returns the first match, which is the title line and not the later
+				// sentence; it is selected here, as Mono's Find leaves the selection unchanged.
+				rtxHelpText.Select(rtxHelpText.Find("Kalkulator schodów"), "Kalkulator schodów".Length);
 				rtxHelpText.SelectionFont = new Font("Arial", 14, FontStyle.Bold);
 				// Clears the selection so no text is left highlighted.
 				rtxHelpText.Select(0, 0); 

@@ -1329,7 +1329,8 @@ namespace RaldeRio.cad.stairs2d
             else if (mKalkSchodow.KalkCulture == "pl-PL") { help_path = Application.StartupPath + "\\KalkSchodow_Help.htm";}
             else { help_path = Application.StartupPath + "\\KalkSchodow_Help.htm"; }
 
-            // Opening an .htm file relies on the shell file association. Failures are ignored.
+            // Opening an .htm file relies on the shell file association. Where that fails, the
+            // program's own help window opens instead.
             Process proc = new Process();
             proc.StartInfo.FileName = help_path;
 
@@ -1339,6 +1340,7 @@ namespace RaldeRio.cad.stairs2d
             }
             catch 
             {
+                new fmHelp().Show();
             }
         }
 
