@@ -60,6 +60,30 @@ namespace RaldeRio.cad.stairs2d.Tests
 			typ.GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(kontrolka, new object[] {e});
 		}
 
+		/// <summary>
+		/// Runs akcja, which opens a modal window, and hands that window to wOknie from within its
+		/// modal loop; the window is closed afterwards, whatever wOknie did.
+		/// </summary>
+		protected static void WOknieModalnym(Action akcja, Action<Form> wOknie)
+		{
+			Form[] otwarte = Application.OpenForms.Cast<Form>().ToArray();
+			Exception blad = null;
+			using (System.Windows.Forms.Timer zegar = new System.Windows.Forms.Timer {Interval = 50})
+			{
+				zegar.Tick += delegate
+				{
+					Form okno = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && !otwarte.Contains(f));
+					if (okno == null) {return;}
+					zegar.Stop();
+					try {wOknie(okno);} catch (Exception e) {blad = e;}
+					okno.Close();
+				};
+				zegar.Start();
+				akcja();
+			}
+			if (blad != null) {throw blad;}
+		}
+
 		protected static T Kontrolka<T>(Control okno, string nazwa) where T : Control
 		{
 			return (T)okno.Controls.Find(nazwa, true)[0];
