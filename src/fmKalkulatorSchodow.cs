@@ -1387,8 +1387,10 @@ namespace RaldeRio.cad.stairs2d
                 // this one is still shutting down.
                 Application.Exit();
 
+                // Path.Combine, as under Mono a backslash in the path hides KalkSchodow.exe.config
+                // and the binding redirect that the resources need.
                 Process proc1 = new Process();
-                proc1.StartInfo.FileName = Application.StartupPath + "\\KalkSchodow.exe";
+                proc1.StartInfo.FileName = Path.Combine(Application.StartupPath, "KalkSchodow.exe");
 
                 try
                 {
