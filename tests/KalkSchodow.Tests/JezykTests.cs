@@ -1,0 +1,47 @@
+using System;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Windows.Forms;
+using Xunit;
+
+namespace RaldeRio.cad.stairs2d.Tests
+{
+	public class JezykTests : TestOkna
+	{
+		public JezykTests()
+		{
+			ZapiszUstawienia(new KalkulatorSchodow {KalkCulture = "de-DE"});
+		}
+
+		[Fact]
+		public void ZapisanyNiemieckiDajeNiemieckieOkno()
+		{
+			fmKalkulatorSchodow okno = NoweOkno();
+
+			Assert.Equal("Treppenrechner", okno.Text);
+			Assert.Equal("Geschosshöhe", Kontrolka<Label>(okno, "lblWysKondygnacji").Text);
+			Assert.Equal("Anzahl der Stufen", Kontrolka<ListView>(okno, "lvTabelaWynikow").Columns[0].Text);
+			Assert.Equal("Schließen", Kontrolka<Button>(okno, "btnZamknij").Text);
+			Assert.Equal("Deutsch", Kontrolka<ComboBox>(okno, "cboLang").Text);
+		}
+
+		[Fact]
+		public void WyborZapisanegoJezykaPrzepisujePlikINiczegoNieUruchamia()
+		{
+			DateTime dawniej = new DateTime(2005, 1, 1);
+			File.SetLastWriteTimeUtc("kalk_settings.dat", dawniej);
+			// The restart would begin with Application.Exit, which closes the open windows.
+			Form otwarte = new Form();
+			otwarte.Show();
+
+			NoweOkno();
+
+			Assert.True(File.GetLastWriteTimeUtc("kalk_settings.dat") > dawniej);
+			using (FileStream fs = File.OpenRead("kalk_settings.dat"))
+			{
+				Assert.Equal("de-DE", ((KalkulatorSchodow)new BinaryFormatter().Deserialize(fs)).KalkCulture);
+			}
+			Assert.False(otwarte.IsDisposed);
+		}
+	}
+}
