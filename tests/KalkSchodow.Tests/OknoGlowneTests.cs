@@ -34,14 +34,8 @@ namespace RaldeRio.cad.stairs2d.Tests
 			// 20 risers of 15 cm leave a tread range of 30-35 that touches the 30 cm limit.
 			Assert.Equal("30,0 - 30,0", Kolumna(okno, 2)[2]);
 			Assert.Equal("3", Kontrolka<Label>(okno, "lblLiczbaRozwiazan").Text);
-		}
 
-		[Fact]
-		public void BrakPasujacejLiczbyStopniDajePustaTabeleIZero()
-		{
-			fmKalkulatorSchodow okno = NoweOkno();
-			Aktywuj(okno);
-
+			// No step count fits 10 cm: 10 / 17.5 rounds up to 1, 10 / 15 truncates to 0.
 			Kontrolka<NumericUpDown>(okno, "numWysKondyg").Value = 10;
 
 			Assert.Empty(Kolumna(okno, 0));
