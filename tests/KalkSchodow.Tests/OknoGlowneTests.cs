@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
@@ -48,9 +47,9 @@ namespace RaldeRio.cad.stairs2d.Tests
 			fmKalkulatorSchodow okno = NoweOkno();
 			ListView tabela = Kontrolka<ListView>(okno, "lvTabelaWynikow");
 
-			Wywolaj(tabela, typeof(ListView), "OnColumnClick", new ColumnClickEventArgs(1));
+			Wywolaj(tabela, "OnColumnClick", new ColumnClickEventArgs(1));
 			Assert.Equal(new[] {"20", "21", "22", "23"}, Kolumna(okno, 0));
-			Wywolaj(tabela, typeof(ListView), "OnColumnClick", new ColumnClickEventArgs(1));
+			Wywolaj(tabela, "OnColumnClick", new ColumnClickEventArgs(1));
 			Assert.Equal(new[] {"23", "22", "21", "20"}, Kolumna(okno, 0));
 		}
 

@@ -36,7 +36,7 @@ namespace RaldeRio.cad.stairs2d.Tests
 			LinkLabel link = Kontrolka<LinkLabel>(oProgramie, "linkLabel_Copyright");
 			string tytul = null;
 
-			WOknieModalnym(() => Wywolaj(link, typeof(LinkLabel), "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0])), komunikat => tytul = komunikat.Text);
+			WOknieModalnym(() => Wywolaj(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0])), komunikat => tytul = komunikat.Text);
 
 			Assert.Equal("Błąd", tytul);
 		}

@@ -52,12 +52,12 @@ namespace RaldeRio.cad.stairs2d.Tests
 		/// </summary>
 		protected static void Aktywuj(Form okno)
 		{
-			Wywolaj(okno, typeof(Form), "OnActivated", EventArgs.Empty);
+			Wywolaj(okno, "OnActivated", EventArgs.Empty);
 		}
 
-		protected static void Wywolaj(Control kontrolka, Type typ, string metoda, EventArgs e)
+		protected static void Wywolaj(Control kontrolka, string metoda, EventArgs e)
 		{
-			typ.GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(kontrolka, new object[] {e});
+			kontrolka.GetType().GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(kontrolka, new object[] {e});
 		}
 
 		/// <summary>
