@@ -23,6 +23,8 @@ namespace RaldeRio.cad.stairs2d.Tests
 			Assert.Equal("Anzahl der Stufen", Kontrolka<ListView>(okno, "lvTabelaWynikow").Columns[0].Text);
 			Assert.Equal("Schließen", Kontrolka<Button>(okno, "btnZamknij").Text);
 			Assert.Equal("Deutsch", Kontrolka<ComboBox>(okno, "cboLang").Text);
+			// Mono draws no text in a list row lower than its own default row.
+			Assert.True(Kontrolka<ComboBox>(okno, "cboLang").ItemHeight >= new ComboBox().ItemHeight);
 		}
 
 		[Fact]
