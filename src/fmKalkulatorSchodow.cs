@@ -61,22 +61,27 @@ namespace RaldeRio.cad.stairs2d
 
             //Wczytanie informacji o kalkulatorze   
 
+            FileStream fs = null;
             try
             {
                 // binary
                 String fname = Path.Combine(Directory.GetCurrentDirectory(), "kalk_settings.dat");
 
-                FileStream fs = new FileStream(fname, FileMode.Open, FileAccess.Read, FileShare.Read);
+                fs = new FileStream(fname, FileMode.Open, FileAccess.Read, FileShare.Read);
                 BinaryFormatter myBinaryFormat = new BinaryFormatter();
                 myBinaryFormat.Binder = new UstawieniaBinder();
 
                 // Any failure here (no file, unreadable data, a type rejected by UstawieniaBinder)
                 // is swallowed, and the defaults from the field initializer stay in use.
                 mKalkSchodow = (KalkulatorSchodow)myBinaryFormat.Deserialize(fs);
-                fs.Close();
             }
             catch 
             { 
+            }
+            finally
+            {
+                // Closed in every case, as the same file is written again further on.
+                if (fs != null) { fs.Close(); }
             }
 
             // The culture must be set before InitializeComponent, because the ResourceManager

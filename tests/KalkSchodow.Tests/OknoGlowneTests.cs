@@ -1,6 +1,8 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using Xunit;
 
@@ -73,6 +75,11 @@ namespace RaldeRio.cad.stairs2d.Tests
 			ZapiszUstawienia(new ObcyKalkulator {WysKondygnacji = 300});
 
 			Assert.Equal(350m, Kontrolka<NumericUpDown>(NoweOkno(), "numWysKondyg").Value);
+			// Closed after the failed read, the file is written again, now with the defaults.
+			using (FileStream fs = File.OpenRead("kalk_settings.dat"))
+			{
+				Assert.Equal(350f, ((KalkulatorSchodow)new BinaryFormatter().Deserialize(fs)).WysKondygnacji);
+			}
 		}
 
 		/// <summary>
