@@ -1292,8 +1292,8 @@ namespace RaldeRio.cad.stairs2d
 		}
 
 		/// <summary>
-		/// ListView.Sorting compares item text of the first column as strings, whatever column was
-		/// clicked. Each click flips the direction.
+		/// Each click flips the direction and orders the rows by the number that opens the clicked
+		/// column: the step count, the riser height or the smallest tread.
 		/// </summary>
 		private void lvTabelaWynikow_ColumnClick(object sender, System.Windows.Forms.ColumnClickEventArgs e)
 		{
@@ -1307,7 +1307,30 @@ namespace RaldeRio.cad.stairs2d
             }
 
             // Perform the sort with these new sort options.
+            lvTabelaWynikow.ListViewItemSorter = new PorownanieKolumny(e.Column, lvTabelaWynikow.Sorting);
             lvTabelaWynikow.Sort();
+		}
+
+		/// <summary>
+		/// Compares two rows by the number at the start of one column's text.
+		/// </summary>
+		private sealed class PorownanieKolumny : IComparer
+		{
+			private int kolumna;
+			private SortOrder kolejnosc;
+
+			public PorownanieKolumny(int kolumna, SortOrder kolejnosc) {this.kolumna = kolumna; this.kolejnosc = kolejnosc;}
+
+			public int Compare(object x, object y)
+			{
+				int wynik = Liczba(x).CompareTo(Liczba(y));
+				return (kolejnosc == SortOrder.Descending) ? -wynik : wynik;
+			}
+
+			private float Liczba(object wiersz)
+			{
+				return float.Parse(((ListViewItem)wiersz).SubItems[kolumna].Text.Split(' ')[0]);
+			}
 		}
 
 		private void lvTabelaWynikow_DoubleClick(object sender, System.EventArgs e)

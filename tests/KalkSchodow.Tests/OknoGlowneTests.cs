@@ -47,12 +47,18 @@ namespace RaldeRio.cad.stairs2d.Tests
 		public void KlikniecieNaglowkaKolumnyOdwracaKolejnosc()
 		{
 			fmKalkulatorSchodow okno = NoweOkno();
+			Aktywuj(okno);
 			ListView tabela = Kontrolka<ListView>(okno, "lvTabelaWynikow");
 
 			Wywolaj(tabela, "OnColumnClick", new ColumnClickEventArgs(1));
-			Assert.Equal(new[] {"20", "21", "22", "23"}, Kolumna(okno, 0));
+			Assert.Equal(new[] {"15,22", "15,91", "16,67", "17,50"}, Kolumna(okno, 1));
 			Wywolaj(tabela, "OnColumnClick", new ColumnClickEventArgs(1));
-			Assert.Equal(new[] {"23", "22", "21", "20"}, Kolumna(okno, 0));
+			Assert.Equal(new[] {"17,50", "16,67", "15,91", "15,22"}, Kolumna(okno, 1));
+
+			// 9 and 10 steps, which an ordering by text puts the wrong way round.
+			Kontrolka<NumericUpDown>(okno, "numWysKondyg").Value = 157;
+			Wywolaj(tabela, "OnColumnClick", new ColumnClickEventArgs(0));
+			Assert.Equal(new[] {"9", "10"}, Kolumna(okno, 0));
 		}
 
 		[Fact]
