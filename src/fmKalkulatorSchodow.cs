@@ -236,8 +236,9 @@ namespace RaldeRio.cad.stairs2d
 
                 fs.Close();
             }
-            catch 
+            catch (Exception ex)
             { 
+                MessageBox.Show("Error - " + ex.Message);
             }
 
 			Close();
@@ -1402,8 +1403,10 @@ namespace RaldeRio.cad.stairs2d
 
                 fs.Close();
             }
-            catch
+            catch (Exception ex)
             {
+                // Without the file the new process would start in the old culture.
+                if (osel != mKalkSchodow.KalkCulture) { MessageBox.Show("Error - " + ex.Message); return; }
             }
 
 

@@ -45,5 +45,21 @@ namespace RaldeRio.cad.stairs2d.Tests
 			}
 			Assert.False(otwarte.IsDisposed);
 		}
+
+		[Fact]
+		public void WyborJezykaBezZapisuPokazujeBladINiczegoNieUruchamia()
+		{
+			File.Delete("kalk_settings.dat");
+			Directory.CreateDirectory("kalk_settings.dat");
+			Form otwarte = new Form();
+			otwarte.Show();
+			fmKalkulatorSchodow okno = NoweOkno();
+			Form komunikat = null;
+
+			WOknieModalnym(() => Kontrolka<ComboBox>(okno, "cboLang").SelectedIndex = 1, m => komunikat = m);
+
+			Assert.NotNull(komunikat);
+			Assert.False(otwarte.IsDisposed);
+		}
 	}
 }

@@ -76,6 +76,19 @@ namespace RaldeRio.cad.stairs2d.Tests
 		}
 
 		[Fact]
+		public void ZamknijBezZapisuPokazujeBladIZamyka()
+		{
+			Directory.CreateDirectory("kalk_settings.dat");
+			fmKalkulatorSchodow okno = NoweOkno();
+			Form komunikat = null;
+
+			WOknieModalnym(() => Kontrolka<Button>(okno, "btnZamknij").PerformClick(), m => komunikat = m);
+
+			Assert.NotNull(komunikat);
+			Assert.True(okno.IsDisposed);
+		}
+
+		[Fact]
 		public void PlikZTypemOdrzuconymPrzezBinderZostawiaDomyslne()
 		{
 			ZapiszUstawienia(new ObcyKalkulator {WysKondygnacji = 300});
