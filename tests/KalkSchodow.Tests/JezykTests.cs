@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using Xunit;
 
@@ -39,10 +38,7 @@ namespace RaldeRio.cad.stairs2d.Tests
 			NoweOkno();
 
 			Assert.True(File.GetLastWriteTimeUtc("kalk_settings.dat") > dawniej);
-			using (FileStream fs = File.OpenRead("kalk_settings.dat"))
-			{
-				Assert.Equal("de-DE", ((KalkulatorSchodow)new BinaryFormatter().Deserialize(fs)).KalkCulture);
-			}
+			Assert.Equal("de-DE", OdczytajUstawienia().KalkCulture);
 			Assert.False(otwarte.IsDisposed);
 		}
 

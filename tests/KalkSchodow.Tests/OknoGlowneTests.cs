@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using Xunit;
 
@@ -95,10 +94,7 @@ namespace RaldeRio.cad.stairs2d.Tests
 
 			Assert.Equal(350m, Kontrolka<NumericUpDown>(NoweOkno(), "numWysKondyg").Value);
 			// Closed after the failed read, the file is written again, now with the defaults.
-			using (FileStream fs = File.OpenRead("kalk_settings.dat"))
-			{
-				Assert.Equal(350f, ((KalkulatorSchodow)new BinaryFormatter().Deserialize(fs)).WysKondygnacji);
-			}
+			Assert.Equal(350f, OdczytajUstawienia().WysKondygnacji);
 		}
 
 		/// <summary>

@@ -98,5 +98,10 @@ namespace RaldeRio.cad.stairs2d.Tests
 		{
 			using (FileStream fs = File.Create("kalk_settings.dat")) {new BinaryFormatter().Serialize(fs, kalkulator);}
 		}
+
+		protected static KalkulatorSchodow OdczytajUstawienia()
+		{
+			using (FileStream fs = File.OpenRead("kalk_settings.dat")) {return (KalkulatorSchodow)new BinaryFormatter().Deserialize(fs);}
+		}
 	}
 }
