@@ -29,14 +29,10 @@ namespace RaldeRio.cad.stairs2d
 			InitializeComponent();
 			// This runs after InitializeComponent because that call creates the labels, which
 			// would still be null before it.
-			String s = "";
-			s = "RaldeRio\nKALKULATOR SCHODÓW";
-			lblNazwaProgramu.Text = s; 
-			s = "Copyright© 2002-2005 Jan Nowak\nAll Rights Reserved";
-			lblCopyright.Text=s;
-			s = "RaldeRio Jan Nowak\nul.Przykładowa 1, 00-000 Miasto\ntel./fax: +48 00 0000000\n"+
+			lblNazwaProgramu.Text = "RaldeRio\nKALKULATOR SCHODÓW";
+			lblCopyright.Text = "Copyright© 2002-2005 Jan Nowak\nAll Rights Reserved";
+			lblFirma.Text = "RaldeRio Jan Nowak\nul.Przykładowa 1, 00-000 Miasto\ntel./fax: +48 00 0000000\n"+
 				"info@vendor.example";
-			lblFirma.Text = s;
 		}
 		
 		/// <summary>
